@@ -23,7 +23,7 @@ namespace Infoking.Common.Windows.Control
 			using (Brush brush = new SolidBrush(this.Enabled ? this.ForeColor : SystemColors.GrayText))
 			{
 				format.Alignment = (align & 0x111) != 0 ? StringAlignment.Near : (align & 0x222) != 0 ? StringAlignment.Center : StringAlignment.Far;
-				format.LineAlignment = align < 0x10 ? StringAlignment.Near : align < 0x100 ? StringAlignment.Center : StringAlignment.Far;
+				format.LineAlignment = align < (int)ContentAlignment.MiddleLeft ? StringAlignment.Near : align < (int)ContentAlignment.BottomLeft ? StringAlignment.Center : StringAlignment.Far;
 				e.Graphics.DrawString(this.Text, this.Font, brush, this.ClientRectangle, format);
 			}
 		}
